@@ -1,0 +1,6 @@
+namespace Asignación_de_ventas
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

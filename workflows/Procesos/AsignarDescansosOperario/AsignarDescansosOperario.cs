@@ -1,0 +1,6 @@
+namespace Asignación_de_ventas.Procesos
+{
+    public class AsignarDescansosOperario : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Asignación_de_ventas.Utiles
+{
+    public class ExtraerInformacionPagosComision : System.Activities.Activity
+    {
+    }
+}

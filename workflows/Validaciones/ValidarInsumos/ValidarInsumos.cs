@@ -1,0 +1,6 @@
+namespace Asignación_de_ventas.Validaciones
+{
+    public class ValidarInsumos : System.Activities.Activity
+    {
+    }
+}
